@@ -1,0 +1,15 @@
+namespace RadGridView_WPF_AR_1
+{
+	/// <summary>
+	/// UserControl1.xaml에 대한 상호 작용 논리
+	/// </summary>
+	public partial class UserControl1 : System.Windows.Controls.UserControl
+	{
+		public UserControl1()
+		{
+			// InitializeComponent loads the XAML and assigns clubsGrid and cmdAddNew, so it must
+			// run before they are used.
+			this.InitializeComponent();
+		}
+	}
+}
