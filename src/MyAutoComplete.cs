@@ -12,7 +12,7 @@ namespace RadGridView_WPF_AR_1
             set
             {
                 _DropDownItemTemplateSelector = value;
-                RadListBox lb = (GetTemplateChild("PART_ListBox") as RadListBox);
+                RadListBox lb = GetTemplateChild("PART_ListBox") as RadListBox;
                 if (lb != null)
                 {
                     lb.ItemTemplateSelector = value;
@@ -22,7 +22,7 @@ namespace RadGridView_WPF_AR_1
 
         public override void OnApplyTemplate()
         {
-            RadListBox lb = (GetTemplateChild("PART_ListBox") as RadListBox);
+            RadListBox lb = GetTemplateChild("PART_ListBox") as RadListBox;
             // The selector reaches the drop-down list here when the template is applied; once it
             // is applied, the property's setter hands a new selector on to the list.
             lb.ItemTemplateSelector = DropDownItemTemplateSelector;
