@@ -1,4 +1,3 @@
-using System;
 using System.Windows;
 namespace RadGridView_WPF_AR_1
 {
@@ -21,7 +20,7 @@ namespace RadGridView_WPF_AR_1
             set { _LongNameTemplate = value; }
         }
 
-        public override DataTemplate SelectTemplate(Object item, DependencyObject container)
+        public override DataTemplate SelectTemplate(object item, DependencyObject container)
         {
             // A 7-character name gets ShortNameTemplate; a name of 8 or more characters gets
             // LongNameTemplate.
