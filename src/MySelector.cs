@@ -22,8 +22,8 @@ namespace RadGridView_WPF_AR_1
 
         public override DataTemplate SelectTemplate(object item, DependencyObject container)
         {
-            // A 7-character name gets ShortNameTemplate; a name of 8 or more characters gets
-            // LongNameTemplate.
+            // A name of up to 7 characters gets ShortNameTemplate; a name of 8 or more characters
+            // gets LongNameTemplate.
             if ((item as Club).Name.Length < 8)
             {
                 return ShortNameTemplate;
